@@ -17,14 +17,14 @@ namespace CrazyTalk
         [MethodImpl(MethodImplOptions.NoInlining)]
         static Module_Singlish()
         {
-            Consonants = "".Split(new char[] { ',' });
-            Duals = "".Split(new char[] { ',' });
-            MultiExt = "".Split(new char[] { ',' });
-            MultiExt6 = "".Split(new char[] { ',' });
-            Multiples = "".Split(new char[] { ',' });
-            Sannaka = "".Split(new char[] { ',' });
-            Triples = "".Split(new char[] { ',' });
-            Vowels = "".Split(new char[] { ',' });
+            Consonants = "k,g,ch,j,t,d,N,th,dh,n,p,b,m,y,r,l,v,w,s,h,L,sh,Sh,f,kh,gh,Ch,T,D,Th,Dh,ph,bh,nng,nnd,nndh,mmb".Split(new char[] { ',' });
+            Duals = "ch,th,dh,sh,Sh,kh,gh,Ch,Th,Dh,ph,bh".Split(new char[] { ',' });
+            MultiExt = "nngaa,nngAa,nngii,nnguu,nngee,nngai,nngoo,nngau,nndaa,nndAa,nndii,nnduu,nndee,nndai,nndoo,nndau,mmbaa,mmbAa,mmbii,mmbuu,mmbee,mmbai,mmboo,mmbau,nndha,nndhA,nndhi,nndhu,nndhe,nndho".Split(new char[] { ',' });
+            MultiExt6 = "nndhaa,nndhAa,nndhii,nndhuu,nndhee,nndhai,nndhoo,nndhau".Split(new char[] { ',' });
+            Multiples = "chaa,chAa,chii,chuu,chee,chai,choo,chau,thaa,thAa,thii,thuu,thee,thai,thoo,thau,dhaa,dhAa,dhii,dhuu,dhee,dhai,dhoo,dhau,shaa,shAa,shii,shuu,shee,shai,shoo,shau,Shaa,ShAa,Shii,Shuu,Shee,Shai,Shoo,Shau,khaa,khAa,khii,khuu,khee,khai,khoo,khau,ghaa,ghAa,ghii,ghuu,ghee,ghai,ghoo,ghau,Chaa,ChAa,Chii,Chuu,Chee,Chai,Choo,Chau,Thaa,ThAa,Thii,Thuu,Thee,Thai,Thoo,Thau,Dhaa,DhAa,Dhii,Dhuu,Dhee,Dhai,Dhoo,Dhau,phaa,phAa,phii,phuu,phee,phai,phoo,phau,bhaa,bhAa,bhii,bhuu,bhee,bhai,bhoo,bhau,nnga,nngA,nngi,nngu,nnge,nngo,nnda,nndA,nndi,nndu,nnde,nndo,mmba,mmbA,mmbi,mmbu,mmbe,mmbo,nndh".Split(new char[] { ',' });
+            Sannaka = "nng,nnd,nndh,mmb".Split(new char[] { ',' });
+            Triples = "cha,chA,chi,chu,che,cho,tha,thA,thi,thu,the,tho,dha,dhA,dhi,dhu,dhe,dho,sha,shA,shi,shu,she,sho,Sha,ShA,Shi,Shu,She,Sho,kha,khA,khi,khu,khe,kho,gha,ghA,ghi,ghu,ghe,gho,Cha,ChA,Chi,Chu,Che,Cho,Tha,ThA,Thi,Thu,The,Tho,Dha,DhA,Dhi,Dhu,Dhe,Dho,pha,phA,phi,phu,phe,pho,bha,bhA,bhi,bhu,bhe,bho,nng,nnd,mmb".Split(new char[] { ',' });
+            Vowels = "a,aa,A,Aa,i,ii,u,uu,e,ee,ai,o,oo,au".Split(new char[] { ',' });
         }
 
         /// <summary>
@@ -49,9 +49,9 @@ namespace CrazyTalk
                 return txt;
             string txt1 = "";
             string str = "";
-            // The trailing space pads the input, so lookahead near the end reads a space rather
-            // than running past the string.
-            txt = txt + " ";
+            // Two trailing spaces pad the input, so lookahead reads every letter of the word,
+            // the last one included, and a space past its end.
+            txt = txt + "  ";
             // Strings.Mid is 1-based, so index starts at 1 for the first character.
             int index = 1;
             bool flag = false;
@@ -110,10 +110,10 @@ namespace CrazyTalk
                         str = str + FindLetter(txt1);
                     }
                 }
-                else if (StringType.StrCmp(two, " ", false) != 0)
+                else if (StringType.StrCmp(one, " ", false) != 0)
                 {
-                    // A letter followed by one or two vowels is converted together with them,
-                    // before any cluster check.
+                    // A letter that is not the word's last is converted together with the one or
+                    // two vowels after it, before any cluster check.
                     if (CheckVowel(one))
                     {
                         if (CheckVowel(two))
@@ -163,8 +163,8 @@ namespace CrazyTalk
                     ++index;
                     str = str + FindLetter(txt1);
                 }
-                // The loop ends once index reaches the padded end. The flag only records that this
-                // happened.
+                // The loop ends once index passes the word's last letter. The flag only records
+                // that this happened.
                 if (index >= txt.Length - 1)
                 {
                     flag = true;
