@@ -95,13 +95,13 @@ namespace CrazyTalk
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string DecryptText(string strText)
         {
-            return Module1.Decrypt(strText, eZGOhwHsUbVjUNjdZQ.ebjl5iduDGjiB8jAyt.eh1msj65w(0x664a));
+            return Module1.Decrypt(strText, StringProtection.StringTable.Get(0x664a));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string EncryptText(string strText)
         {
-            return Module1.Encrypt(strText, eZGOhwHsUbVjUNjdZQ.ebjl5iduDGjiB8jAyt.eh1msj65w(0x6668));
+            return Module1.Encrypt(strText, StringProtection.StringTable.Get(0x6668));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

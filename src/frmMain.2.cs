@@ -27,12 +27,12 @@ namespace CrazyTalk {
                 // Binds the grid only after the roster has finished loading, so the grid is not
                 // redrawn for every incoming item.
                 this.GridControl2.DataSource = Module1.DSetMAIN;
-                this.GridControl2.DataMember = CM.S(17224);
+                this.GridControl2.DataMember = StringProtection.StringTable.Get(17224);
                 // Pumps pending messages so the grid applies the new binding before the focus
                 // moves to the first row.
                 System.Windows.Forms.Application.DoEvents();
                 this.GridView2.MoveFirst();
-                this.lblLogeed.Caption = CM.S(17242);
+                this.lblLogeed.Caption = StringProtection.StringTable.Get(17242);
             }
             catch (System.Exception e) {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(e);
@@ -56,18 +56,18 @@ namespace CrazyTalk {
                 // Decodes the Base64 photo element to image bytes. When the photo is absent or
                 // malformed, this throws and the outer catch skips the rest, so name, birthday,
                 // email and URL are not shown either.
-                byte[] buff = System.Convert.FromBase64String(Photo[CM.S(17258)].InnerText);
+                byte[] buff = System.Convert.FromBase64String(Photo[StringProtection.StringTable.Get(17258)].InnerText);
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(buff);
                 // The MemoryStream is left open on purpose. GDI+ needs the source stream alive for
                 // as long as the Image is in use.
                 this.picImage.Image = System.Drawing.Image.FromStream(ms);
                 this.picProfile.Image = this.picImage.Image;
-                this.AddtoTmpImageDB(CM.S(17274), this.picImage.Image);
+                this.AddtoTmpImageDB(StringProtection.StringTable.Get(17274), this.picImage.Image);
                 // Saving to disk is best-effort. A failed write to the resource folder still lets
                 // the profile fields below be filled in.
                 try {
                     if ((this.picImage.Image != null)) {
-                        this.picImage.Image.Save(System.IO.Path.Combine(this.ResourcePath, CM.S(17284)), System.Drawing.Imaging.ImageFormat.Jpeg);
+                        this.picImage.Image.Save(System.IO.Path.Combine(this.ResourcePath, StringProtection.StringTable.Get(17284)), System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
                 }
                 catch (System.Exception ex) {
@@ -111,15 +111,15 @@ namespace CrazyTalk {
                 jabber.protocol.iq.VCard.VPhoto Photo = vcard.Photo;
                 // A missing photo element or invalid Base64 throws here, before any row is
                 // touched. The outer catch then drops the whole update.
-                byte[] buff = System.Convert.FromBase64String(Photo[CM.S(17310)].InnerText);
-                foreach (DataRow Row in Module1.DSetMAIN.Tables[CM.S(17326)].Rows) {
+                byte[] buff = System.Convert.FromBase64String(Photo[StringProtection.StringTable.Get(17310)].InnerText);
+                foreach (DataRow Row in Module1.DSetMAIN.Tables[StringProtection.StringTable.Get(17326)].Rows) {
                     try {
-                        if ((Operators.CompareString(Row[CM.S(17344)].ToString(), iq.From.User, false) == 0)) {
+                        if ((Operators.CompareString(Row[StringProtection.StringTable.Get(17344)].ToString(), iq.From.User, false) == 0)) {
                             Row.BeginEdit();
                             // Only the first row whose user matches gets the photo bytes; the
                             // method returns right after, so duplicate rows for the same user keep
                             // their old picture.
-                            Row[CM.S(17354)] = buff;
+                            Row[StringProtection.StringTable.Get(17354)] = buff;
                             Row.EndEdit();
                             this.AddtoTmpImageDB(iq.From.ToString(), Module1.ReturnPicture(buff));
                             // Returning here also skips RefreshData and DoEvents below. Those two
@@ -157,17 +157,17 @@ namespace CrazyTalk {
                 string Grp = ri.OuterXml;
                 // Only items whose XML holds the group marker get a parsed group name. All others
                 // fall back to a fixed default group.
-                if ((Strings.InStr(Grp, CM.S(17372), Microsoft.VisualBasic.CompareMethod.Binary) > 0)) {
+                if ((Strings.InStr(Grp, StringProtection.StringTable.Get(17372), Microsoft.VisualBasic.CompareMethod.Binary) > 0)) {
                     // Cuts the item's outer XML down to the text between two markers, using
                     // 1-based InStr positions. Left keeps what comes before the closing marker.
                     // Right then drops the opening marker and everything before it: the "+ 6"
                     // counts the marker's length past its first character. A changed marker needs
                     // this offset changed with it.
-                    Grp = Strings.Left(Grp, (Strings.InStr(Grp, CM.S(17390), Microsoft.VisualBasic.CompareMethod.Binary) - 1));
-                    Grp = Strings.Right(Grp, (Strings.Len(Grp) - (Strings.InStr(Grp, CM.S(17410), Microsoft.VisualBasic.CompareMethod.Binary) + 6)));
+                    Grp = Strings.Left(Grp, (Strings.InStr(Grp, StringProtection.StringTable.Get(17390), Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                    Grp = Strings.Right(Grp, (Strings.Len(Grp) - (Strings.InStr(Grp, StringProtection.StringTable.Get(17410), Microsoft.VisualBasic.CompareMethod.Binary) + 6)));
                 }
                 else {
-                    Grp = CM.S(17428);
+                    Grp = StringProtection.StringTable.Get(17428);
                 }
                 this.addRow(ri, Grp);
             }
@@ -183,17 +183,17 @@ namespace CrazyTalk {
             // Matches on the bare user part of the JID, so entries for the same user on two
             // domains share one row. The first match is updated in place, and a new row is added
             // only when none matches.
-            foreach (DataRow Row in Module1.DSetMAIN.Tables[CM.S(17460)].Rows) {
+            foreach (DataRow Row in Module1.DSetMAIN.Tables[StringProtection.StringTable.Get(17460)].Rows) {
                 try {
-                    if ((Operators.CompareString(Row[CM.S(17478)].ToString(), item.JID.User, false) == 0)) {
+                    if ((Operators.CompareString(Row[StringProtection.StringTable.Get(17478)].ToString(), item.JID.User, false) == 0)) {
                         Row.BeginEdit();
                         // Uses the nickname when there is one, otherwise the user name. IIf
                         // evaluates both arguments, and that is harmless here because both are
                         // plain property reads.
-                        Row[CM.S(17488)] = RuntimeHelpers.GetObjectValue(Interaction.IIf((item.Nickname != null), item.Nickname, item.JID.User));
-                        Row[CM.S(17500)] = item.JID.ToString();
-                        Row[CM.S(17510)] = Grp;
-                        Row[CM.S(17524)] = CM.S(17540);
+                        Row[StringProtection.StringTable.Get(17488)] = RuntimeHelpers.GetObjectValue(Interaction.IIf((item.Nickname != null), item.Nickname, item.JID.User));
+                        Row[StringProtection.StringTable.Get(17500)] = item.JID.ToString();
+                        Row[StringProtection.StringTable.Get(17510)] = Grp;
+                        Row[StringProtection.StringTable.Get(17524)] = StringProtection.StringTable.Get(17540);
                         Row.EndEdit();
                         // An update refreshes the grid right away. A newly added row relies on the
                         // table's change notification instead.
@@ -210,15 +210,15 @@ namespace CrazyTalk {
                 }
             }
             try {
-                DataRow AddRow = Module1.DSetMAIN.Tables[CM.S(17572)].NewRow();
+                DataRow AddRow = Module1.DSetMAIN.Tables[StringProtection.StringTable.Get(17572)].NewRow();
                 AddRow.BeginEdit();
-                AddRow[CM.S(17590)] = item.JID.User;
-                AddRow[CM.S(17600)] = RuntimeHelpers.GetObjectValue(Interaction.IIf((item.Nickname != null), item.Nickname, item.JID.User));
-                AddRow[CM.S(17612)] = item.JID.ToString();
-                AddRow[CM.S(17622)] = CM.S(17638);
-                AddRow[CM.S(17670)] = Grp;
+                AddRow[StringProtection.StringTable.Get(17590)] = item.JID.User;
+                AddRow[StringProtection.StringTable.Get(17600)] = RuntimeHelpers.GetObjectValue(Interaction.IIf((item.Nickname != null), item.Nickname, item.JID.User));
+                AddRow[StringProtection.StringTable.Get(17612)] = item.JID.ToString();
+                AddRow[StringProtection.StringTable.Get(17622)] = StringProtection.StringTable.Get(17638);
+                AddRow[StringProtection.StringTable.Get(17670)] = Grp;
                 AddRow.EndEdit();
-                Module1.DSetMAIN.Tables[CM.S(17684)].Rows.Add(AddRow);
+                Module1.DSetMAIN.Tables[StringProtection.StringTable.Get(17684)].Rows.Add(AddRow);
             }
             catch (System.Exception ex) {
                 Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
@@ -264,14 +264,14 @@ namespace CrazyTalk {
                 // Bounds are saved only when not minimized. A minimized window reports off-screen
                 // coordinates that would restore it out of view.
                 if ((this.WindowState != System.Windows.Forms.FormWindowState.Minimized)) {
-                    Interaction.SaveSetting(CM.S(17702), CM.S(17742), CM.S(17762), Conversions.ToString(this.Left));
-                    Interaction.SaveSetting(CM.S(17782), CM.S(17822), CM.S(17842), Conversions.ToString(this.Top));
-                    Interaction.SaveSetting(CM.S(17862), CM.S(17902), CM.S(17922), Conversions.ToString(this.Height));
-                    Interaction.SaveSetting(CM.S(17942), CM.S(17982), CM.S(18002), Conversions.ToString(this.Width));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(17702), StringProtection.StringTable.Get(17742), StringProtection.StringTable.Get(17762), Conversions.ToString(this.Left));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(17782), StringProtection.StringTable.Get(17822), StringProtection.StringTable.Get(17842), Conversions.ToString(this.Top));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(17862), StringProtection.StringTable.Get(17902), StringProtection.StringTable.Get(17922), Conversions.ToString(this.Height));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(17942), StringProtection.StringTable.Get(17982), StringProtection.StringTable.Get(18002), Conversions.ToString(this.Width));
                 }
                 // Choosing Cancel keeps the form open. The bounds above are already saved by this
                 // point.
-                if ((DevExpress.XtraEditors.XtraMessageBox.Show(CM.S(18022), CM.S(18080), System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Cancel)) {
+                if ((DevExpress.XtraEditors.XtraMessageBox.Show(StringProtection.StringTable.Get(18022), StringProtection.StringTable.Get(18080), System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Cancel)) {
                     e.Cancel = true;
                     return;
                 }
@@ -294,21 +294,21 @@ namespace CrazyTalk {
             try {
                 // Each skin setting is read with its own default value. The first stored value
                 // that matches picks the skin, and anything else falls back to the last branch.
-                if ((Operators.CompareString(Interaction.GetSetting(CM.S(18098), CM.S(18138), CM.S(18158), CM.S(18170)), CM.S(18182), false) == 0)) {
-                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(CM.S(18194));
+                if ((Operators.CompareString(Interaction.GetSetting(StringProtection.StringTable.Get(18098), StringProtection.StringTable.Get(18138), StringProtection.StringTable.Get(18158), StringProtection.StringTable.Get(18170)), StringProtection.StringTable.Get(18182), false) == 0)) {
+                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(StringProtection.StringTable.Get(18194));
                 }
-                else if ((Operators.CompareString(Interaction.GetSetting(CM.S(18230), CM.S(18270), CM.S(18290), CM.S(18302)), CM.S(18314), false) == 0)) {
-                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(CM.S(18330));
+                else if ((Operators.CompareString(Interaction.GetSetting(StringProtection.StringTable.Get(18230), StringProtection.StringTable.Get(18270), StringProtection.StringTable.Get(18290), StringProtection.StringTable.Get(18302)), StringProtection.StringTable.Get(18314), false) == 0)) {
+                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(StringProtection.StringTable.Get(18330));
                 }
-                else if ((Operators.CompareString(Interaction.GetSetting(CM.S(18370), CM.S(18410), CM.S(18430), CM.S(18442)), CM.S(18454), false) == 0)) {
-                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(CM.S(18468));
+                else if ((Operators.CompareString(Interaction.GetSetting(StringProtection.StringTable.Get(18370), StringProtection.StringTable.Get(18410), StringProtection.StringTable.Get(18430), StringProtection.StringTable.Get(18442)), StringProtection.StringTable.Get(18454), false) == 0)) {
+                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(StringProtection.StringTable.Get(18468));
                 }
                 else {
-                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(CM.S(18506));
+                    this.DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(StringProtection.StringTable.Get(18506));
                 }
                 // Builds the version label from its parts, e.g. major 1, minor 2, build 30 joined
                 // by the separators.
-                string AppStatus = CM.S(18542)+Conversions.ToString(My.MyProject.Application.Info.Version.Major)+CM.S(18564)+Conversions.ToString(My.MyProject.Application.Info.Version.Minor)+CM.S(18570)+Conversions.ToString(My.MyProject.Application.Info.Version.Build);
+                string AppStatus = StringProtection.StringTable.Get(18542)+Conversions.ToString(My.MyProject.Application.Info.Version.Major)+StringProtection.StringTable.Get(18564)+Conversions.ToString(My.MyProject.Application.Info.Version.Minor)+StringProtection.StringTable.Get(18570)+Conversions.ToString(My.MyProject.Application.Info.Version.Build);
                 this.lblVersion.Text = AppStatus;
                 this.lblHomeBuild.Text = AppStatus;
                 UnicodeEncoding uEncode = new UnicodeEncoding();
@@ -317,7 +317,7 @@ namespace CrazyTalk {
                 byte[] byteArray = uEncode.GetBytes(this.DSMain.GetXmlSchema());
                 MemoryStream ms1 = new MemoryStream(byteArray, false);
                 Module1.DSetMAIN.ReadXmlSchema(ms1);
-                this.WebBrowser1.DocumentText = CM.S(18590);
+                this.WebBrowser1.DocumentText = StringProtection.StringTable.Get(18590);
                 this.AutoHideRibbon = true;
                 this.RibbonControl.Minimized = true;
                 this.lblSuggest.Text = "";
@@ -329,13 +329,13 @@ namespace CrazyTalk {
                 PanelFriendProfile.BackColor = skincolor;
                 // The stored value must parse as a number. Non-numeric text throws here and skips
                 // the remaining setup in this method.
-                if ((Conversions.ToDouble(Interaction.GetSetting(CM.S(18646), CM.S(18686), CM.S(18706), CM.S(18732))) == 1)) {
+                if ((Conversions.ToDouble(Interaction.GetSetting(StringProtection.StringTable.Get(18646), StringProtection.StringTable.Get(18686), StringProtection.StringTable.Get(18706), StringProtection.StringTable.Get(18732))) == 1)) {
                     this.btnCompactView.Down = true;
                 }
                 else {
                     this.btnCompactView.Down = false;
                 }
-                if ((Conversions.ToDouble(Interaction.GetSetting(CM.S(18738), CM.S(18778), CM.S(18798), CM.S(18838))) == 1)) {
+                if ((Conversions.ToDouble(Interaction.GetSetting(StringProtection.StringTable.Get(18738), StringProtection.StringTable.Get(18778), StringProtection.StringTable.Get(18798), StringProtection.StringTable.Get(18838))) == 1)) {
                     this.btnShowOfflineFriends.Down = true;
                 }
                 else {
@@ -360,10 +360,10 @@ namespace CrazyTalk {
             try {
                 // The saved user name and password pass through SimpleEncrypt, which is applied
                 // the same way here to turn stored values back into field text.
-                if ((Operators.CompareString(Interaction.GetSetting(CM.S(18844), CM.S(18884), CM.S(18904), CM.S(18922)), CM.S(18928), false) == 0)) {
+                if ((Operators.CompareString(Interaction.GetSetting(StringProtection.StringTable.Get(18844), StringProtection.StringTable.Get(18884), StringProtection.StringTable.Get(18904), StringProtection.StringTable.Get(18922)), StringProtection.StringTable.Get(18928), false) == 0)) {
                     this.chkKeepLogin.Checked = true;
-                    this.txtUser.EditValue = Module1.SimpleEncrypt(Interaction.GetSetting(CM.S(18934), CM.S(18974), CM.S(18994), ""));
-                    this.txtPW.EditValue = Module1.SimpleEncrypt(Interaction.GetSetting(CM.S(19010), CM.S(19050), CM.S(19070), ""));
+                    this.txtUser.EditValue = Module1.SimpleEncrypt(Interaction.GetSetting(StringProtection.StringTable.Get(18934), StringProtection.StringTable.Get(18974), StringProtection.StringTable.Get(18994), ""));
+                    this.txtPW.EditValue = Module1.SimpleEncrypt(Interaction.GetSetting(StringProtection.StringTable.Get(19010), StringProtection.StringTable.Get(19050), StringProtection.StringTable.Get(19070), ""));
                 }
                 else {
                     this.chkKeepLogin.Checked = false;
@@ -371,11 +371,11 @@ namespace CrazyTalk {
                 try {
                     // The cached profile picture lives under the user's temp folder. If it is
                     // missing, the built-in image is shown instead.
-                    string bPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), CM.S(19086));
-                    if (System.IO.File.Exists(System.IO.Path.Combine(bPath, CM.S(19126)))) {
+                    string bPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), StringProtection.StringTable.Get(19086));
+                    if (System.IO.File.Exists(System.IO.Path.Combine(bPath, StringProtection.StringTable.Get(19126)))) {
                         // Image.FromFile keeps the file locked while the image is alive, so
                         // overwriting the cached picture can fail until this image is replaced.
-                        this.picProfile.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(bPath, CM.S(19152)));
+                        this.picProfile.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(bPath, StringProtection.StringTable.Get(19152)));
                     }
                     else {
                         this.picProfile.Image = CrazyTalk.My.Resources.Resources.crazy;

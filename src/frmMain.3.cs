@@ -186,7 +186,7 @@ namespace CrazyTalk
 				{
 					if (GridView2.FocusedRowHandle != mRowFound)
 					{
-						GridView2.GetDataRow(mRowFound)["mHighlight"] = true;
+						GridView2.GetDataRow(mRowFound)["IsNewMsg"] = true;
 					}
 				}
 			}
@@ -223,7 +223,7 @@ namespace CrazyTalk
 				{
 					mNewrecord = "<div align='left' width='100%'>" + mNewrecord + "</div>";
 					WebBrowser1.SuspendLayout();
-					WebBrowser1.DocumentText = GetFromSB(GridView2.GetDataRow(hwnd)["conversationid"].ToString());
+					WebBrowser1.DocumentText = GetFromSB(GridView2.GetDataRow(hwnd)["FriendID"].ToString());
 
 					WebBrowser1.ResumeLayout();
 

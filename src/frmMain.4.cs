@@ -59,7 +59,7 @@ namespace CrazyTalk
                 return;
             }
 
-            lblLogeed.Caption = EncodedStrings.Decode(23018);
+            lblLogeed.Caption = StringProtection.StringTable.Get(23018);
 
             // When no network is available, the method stops before any settings are saved and
             // before Connect is called.
@@ -69,8 +69,8 @@ namespace CrazyTalk
                 // Pending UI messages are processed first, so the lock takes effect before the
                 // modal message box blocks.
                 Application.DoEvents();
-                ShowMsg(EncodedStrings.Decode(23048), MsgBoxStyle.Exclamation, EncodedStrings.Decode(23112));
-                lblLogeed.Caption = EncodedStrings.Decode(23138);
+                ShowMsg(StringProtection.StringTable.Get(23048), MsgBoxStyle.Exclamation, StringProtection.StringTable.Get(23112));
+                lblLogeed.Caption = StringProtection.StringTable.Get(23138);
                 return;
             }
 
@@ -81,9 +81,9 @@ namespace CrazyTalk
             {
                 try
                 {
-                    Interaction.SaveSetting(EncodedStrings.Decode(23156), EncodedStrings.Decode(23196), EncodedStrings.Decode(23216), EncodedStrings.Decode(23234));
-                    Interaction.SaveSetting(EncodedStrings.Decode(23240), EncodedStrings.Decode(23280), EncodedStrings.Decode(23300), Module1.SimpleEncrypt(txtUser.EditValue.ToString()));
-                    Interaction.SaveSetting(EncodedStrings.Decode(23316), EncodedStrings.Decode(23356), EncodedStrings.Decode(23376), Module1.SimpleEncrypt(txtPW.EditValue.ToString()));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(23156), StringProtection.StringTable.Get(23196), StringProtection.StringTable.Get(23216), StringProtection.StringTable.Get(23234));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(23240), StringProtection.StringTable.Get(23280), StringProtection.StringTable.Get(23300), Module1.SimpleEncrypt(txtUser.EditValue.ToString()));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(23316), StringProtection.StringTable.Get(23356), StringProtection.StringTable.Get(23376), Module1.SimpleEncrypt(txtPW.EditValue.ToString()));
                 }
                 catch (Exception ex)
                 {
@@ -94,7 +94,7 @@ namespace CrazyTalk
             }
             else
             {
-                Interaction.SaveSetting(EncodedStrings.Decode(23392), EncodedStrings.Decode(23432), EncodedStrings.Decode(23452), EncodedStrings.Decode(23470));
+                Interaction.SaveSetting(StringProtection.StringTable.Get(23392), StringProtection.StringTable.Get(23432), StringProtection.StringTable.Get(23452), StringProtection.StringTable.Get(23470));
             }
 
 
@@ -117,7 +117,7 @@ namespace CrazyTalk
             {
                 try
                 {
-                    GridView2.ActiveFilterString = EncodedStrings.Decode(23476);
+                    GridView2.ActiveFilterString = StringProtection.StringTable.Get(23476);
                 }
                 catch (Exception ex)
                 {
@@ -140,7 +140,7 @@ namespace CrazyTalk
             {
                 try
                 {
-                    JC.Write(EncodedStrings.Decode(23524));
+                    JC.Write(StringProtection.StringTable.Get(23524));
                 }
                 catch (Exception ex)
                 {
@@ -158,7 +158,7 @@ namespace CrazyTalk
             {
                 try
                 {
-                    JC.Write(EncodedStrings.Decode(23864));
+                    JC.Write(StringProtection.StringTable.Get(23864));
                 }
                 catch (Exception ex)
                 {
@@ -176,7 +176,7 @@ namespace CrazyTalk
             {
                 try
                 {
-                    JC.Write(EncodedStrings.Decode(24194));
+                    JC.Write(StringProtection.StringTable.Get(24194));
                 }
                 catch (Exception ex)
                 {
@@ -199,7 +199,7 @@ namespace CrazyTalk
                     // yet authenticated.
                     if (JC.IsAuthenticated)
                     {
-                        JC.Presence(PresenceType.invisible, EncodedStrings.Decode(24430), null, 5);
+                        JC.Presence(PresenceType.invisible, StringProtection.StringTable.Get(24430), null, 5);
                     }
                 }
                 catch (Exception ex)
@@ -275,13 +275,13 @@ namespace CrazyTalk
             editMessage.Focus();
             // The clicked gallery item's Tag is inserted at the caret, followed by a decoded
             // suffix, and replaces any selection.
-            editMessage.SelectedText = e.Item.Tag.ToString() + EncodedStrings.Decode(24452);
+            editMessage.SelectedText = e.Item.Tag.ToString() + StringProtection.StringTable.Get(24452);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void btnShare_Click(object sender, System.EventArgs e)
         {
-            JC.Write(EncodedStrings.Decode(24458));
+            JC.Write(StringProtection.StringTable.Get(24458));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -357,7 +357,7 @@ namespace CrazyTalk
                         withBlock1.Visible = false;
                     }
 
-                    Interaction.SaveSetting(EncodedStrings.Decode(24798), EncodedStrings.Decode(24838), EncodedStrings.Decode(24858), EncodedStrings.Decode(24884));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(24798), StringProtection.StringTable.Get(24838), StringProtection.StringTable.Get(24858), StringProtection.StringTable.Get(24884));
                 }
                 else
                 {
@@ -371,7 +371,7 @@ namespace CrazyTalk
                         withBlock3.Visible = true;
                     }
 
-                    Interaction.SaveSetting(EncodedStrings.Decode(24890), EncodedStrings.Decode(24930), EncodedStrings.Decode(24950), EncodedStrings.Decode(24976));
+                    Interaction.SaveSetting(StringProtection.StringTable.Get(24890), StringProtection.StringTable.Get(24930), StringProtection.StringTable.Get(24950), StringProtection.StringTable.Get(24976));
 
                 }
             }
@@ -429,8 +429,8 @@ namespace CrazyTalk
         {
             // Sign-out happens only after the user confirms. Cancel leaves the session open.
             if ((DevExpress.XtraEditors.XtraMessageBox.
-                Show(EncodedStrings.Decode(24982), 
-                EncodedStrings.Decode(25048), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel))
+                Show(StringProtection.StringTable.Get(24982), 
+                StringProtection.StringTable.Get(25048), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel))
                 return;
 
             SignOut();
@@ -446,7 +446,7 @@ namespace CrazyTalk
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         void mnuExit_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (DevExpress.XtraEditors.XtraMessageBox.Show(EncodedStrings.Decode(25066), EncodedStrings.Decode(25124), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(StringProtection.StringTable.Get(25066), StringProtection.StringTable.Get(25124), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
                 return;
             // The session is closed first, then pending messages are pumped so the close can be
             // processed before the application ends.
@@ -464,7 +464,7 @@ namespace CrazyTalk
                 // friend-profile panel is recoloured by hand from the skin's version of
                 // SystemColors.Control, which implies the panel does not follow the skin on its
                 // own. The same applies in the two handlers below.
-                DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(EncodedStrings.Decode(25142));
+                DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(StringProtection.StringTable.Get(25142));
                 Color fcolor;
                 Skin skin = CommonSkins.GetSkin(DefaultLookAndFeel1.LookAndFeel);
                 fcolor = skin.TranslateColor(SystemColors.Control);
@@ -473,7 +473,7 @@ namespace CrazyTalk
                 // The form is redrawn at once so the new colours appear before the setting is
                 // saved.
                 this.Update();
-                Interaction.SaveSetting(EncodedStrings.Decode(25178), EncodedStrings.Decode(25218), EncodedStrings.Decode(25238), EncodedStrings.Decode(25250));
+                Interaction.SaveSetting(StringProtection.StringTable.Get(25178), StringProtection.StringTable.Get(25218), StringProtection.StringTable.Get(25238), StringProtection.StringTable.Get(25250));
 
             }
             catch (Exception ex)
@@ -489,14 +489,14 @@ namespace CrazyTalk
         {
             try
             {
-                DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(EncodedStrings.Decode(25262));
+                DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(StringProtection.StringTable.Get(25262));
                 Color fcolor;
                 Skin skin = CommonSkins.GetSkin(DefaultLookAndFeel1.LookAndFeel);
                 fcolor = skin.TranslateColor(SystemColors.Control);
                 PanelFriendProfile.BackColor = fcolor;
 
                 this.Update();
-                Interaction.SaveSetting(EncodedStrings.Decode(25302), EncodedStrings.Decode(25342), EncodedStrings.Decode(25362), EncodedStrings.Decode(25374));
+                Interaction.SaveSetting(StringProtection.StringTable.Get(25302), StringProtection.StringTable.Get(25342), StringProtection.StringTable.Get(25362), StringProtection.StringTable.Get(25374));
 
             }
             catch (Exception ex)
@@ -512,13 +512,13 @@ namespace CrazyTalk
         {
             try
             {
-                DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(EncodedStrings.Decode(25390));
+                DefaultLookAndFeel1.LookAndFeel.SetSkinStyle(StringProtection.StringTable.Get(25390));
                 Color fcolor;
                 Skin skin = CommonSkins.GetSkin(DefaultLookAndFeel1.LookAndFeel);
                 fcolor = skin.TranslateColor(SystemColors.Control);
                 PanelFriendProfile.BackColor = fcolor;
                 this.Update();
-                Interaction.SaveSetting(EncodedStrings.Decode(25428), EncodedStrings.Decode(25468), EncodedStrings.Decode(25488), EncodedStrings.Decode(25500));
+                Interaction.SaveSetting(StringProtection.StringTable.Get(25428), StringProtection.StringTable.Get(25468), StringProtection.StringTable.Get(25488), StringProtection.StringTable.Get(25500));
             }
             catch (Exception ex)
             {
@@ -536,13 +536,13 @@ namespace CrazyTalk
             // is saved.
             if ((!btnShowOfflineFriends.Down))
             {
-                GridView2.ActiveFilterString = EncodedStrings.Decode(25514);
-                Interaction.SaveSetting(EncodedStrings.Decode(25562), EncodedStrings.Decode(25602), EncodedStrings.Decode(25622), EncodedStrings.Decode(25662));
+                GridView2.ActiveFilterString = StringProtection.StringTable.Get(25514);
+                Interaction.SaveSetting(StringProtection.StringTable.Get(25562), StringProtection.StringTable.Get(25602), StringProtection.StringTable.Get(25622), StringProtection.StringTable.Get(25662));
             }
             else
             {
                 GridView2.ActiveFilterString = "";
-                Interaction.SaveSetting(EncodedStrings.Decode(25668), EncodedStrings.Decode(25708), EncodedStrings.Decode(25728), EncodedStrings.Decode(25768));
+                Interaction.SaveSetting(StringProtection.StringTable.Get(25668), StringProtection.StringTable.Get(25708), StringProtection.StringTable.Get(25728), StringProtection.StringTable.Get(25768));
             }
         }
 
@@ -573,7 +573,7 @@ namespace CrazyTalk
             {
                 // Runs a browser editing command on the chat document. It fails silently when no
                 // document is loaded.
-                WebBrowser1.Document.ExecCommand(EncodedStrings.Decode(25774), true, DBNull.Value);
+                WebBrowser1.Document.ExecCommand(StringProtection.StringTable.Get(25774), true, DBNull.Value);
             }
             catch (Exception ex)
             {
@@ -595,7 +595,7 @@ namespace CrazyTalk
             try
             {
                 // Unlike the select-all handlers, this command passes false for the UI flag.
-                WebBrowser1.Document.ExecCommand(EncodedStrings.Decode(25796), false, DBNull.Value);
+                WebBrowser1.Document.ExecCommand(StringProtection.StringTable.Get(25796), false, DBNull.Value);
             }
             catch (Exception ex)
             {
@@ -610,7 +610,7 @@ namespace CrazyTalk
         {
             try
             {
-                WebBrowser1.Document.ExecCommand(EncodedStrings.Decode(25808), true, DBNull.Value);
+                WebBrowser1.Document.ExecCommand(StringProtection.StringTable.Get(25808), true, DBNull.Value);
             }
             catch (Exception ex)
             {
@@ -625,7 +625,7 @@ namespace CrazyTalk
         {
             try
             {
-                System.Diagnostics.Process.Start(EncodedStrings.Decode(25830));
+                System.Diagnostics.Process.Start(StringProtection.StringTable.Get(25830));
             }
             catch (Exception ex)
             {
@@ -645,7 +645,7 @@ namespace CrazyTalk
         {
             try
             {
-                System.Diagnostics.Process.Start(EncodedStrings.Decode(25912));
+                System.Diagnostics.Process.Start(StringProtection.StringTable.Get(25912));
             }
             catch (Exception ex)
             {

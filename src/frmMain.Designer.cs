@@ -108,8 +108,8 @@ namespace CrazyTalk
 		private bool IsActivated;
 		private bool IsAuthenticated;
 		private int hwnd;
-		internal System.Collections.Generic.Dictionary<string, string> SavedConversations;
-		internal System.Collections.Generic.Dictionary<string, System.Drawing.Image> TmpImageDB;
+		internal System.Collections.Generic.Dictionary<string, string> SavedConversations = new System.Collections.Generic.Dictionary<string, string>();
+		internal System.Collections.Generic.Dictionary<string, System.Drawing.Image> TmpImageDB = new System.Collections.Generic.Dictionary<string, System.Drawing.Image>();
 
 	    //Form overrides dispose to clean up the component list.
 		[System.Diagnostics.DebuggerNonUserCode()]

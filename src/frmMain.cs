@@ -200,7 +200,7 @@ namespace CrazyTalk
 		{
 			try
 			{
-				JC.NetworkHost = "talk.google.com";
+				JC.NetworkHost = Interaction.GetSetting("CrazyTalk", "Settings", "NetworkHost", "talk.google.com");
 				JC.User = Username;
 				JC.Password = Password;
 				// With plaintext authentication off, the SSL flag off and STARTTLS on, the
