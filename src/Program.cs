@@ -11,7 +11,7 @@ namespace CrazyTalk
         {
             frmSplash splash = new frmSplash();
             splash.Show();
-            splash.Refresh();
+            Application.DoEvents();
             frmMain main = new frmMain();
             main.Shown += (sender, e) => splash.Close();
             Application.Run(main);
