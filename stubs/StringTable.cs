@@ -1,4 +1,4 @@
-// Stand-in for the string-hiding runtime that the decompiled code calls (see ../shared/PLAN.md):
+// Stand-in for the string-hiding runtime that the decompiled code calls (see README.md):
 // it decodes nothing and holds no table. Each id gives a placeholder built from the id alone,
 // never empty, so captions and settings keys show as placeholders.
 namespace StringProtection

@@ -245,12 +245,16 @@ namespace CrazyTalk.Tests
         }
 
         [Fact]
-        public void CompactViewHidesAndShowsTheProfile()
+        public void CompactViewHidesAndShowsTheProfileWhoseStatusBoxOffersShare()
         {
             frmMain form = Ui.SignIn();
             try
             {
                 Assert.True(Ui.Wait(() => form.PanelMainBackground.Visible));
+                Ui.Raise(form.editStatus, "OnMouseEnter", System.EventArgs.Empty);
+                Assert.True(form.btnShare.Visible);
+                Ui.Raise(form.editStatus, "OnMouseLeave", System.EventArgs.Empty);
+                Assert.False(form.btnShare.Visible);
                 bool down = form.btnCompactView.Down;
                 form.btnCompactView.PerformClick();
                 Assert.Equal(down, form.PanelYourProfile.Visible);

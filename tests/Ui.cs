@@ -70,7 +70,7 @@ namespace CrazyTalk.Tests
             }
         }
 
-        private static void Raise(Control control, string method, EventArgs e)
+        internal static void Raise(Control control, string method, EventArgs e)
         {
             typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
