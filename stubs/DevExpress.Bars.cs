@@ -298,8 +298,6 @@ namespace DevExpress.XtraBars.Ribbon
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public bool Minimized { get; set; }
-        // The application button (the first item of the strip).
-        public ToolStripDropDownButton ApplicationButton => app;
 
         public ApplicationMenu ApplicationButtonDropDownControl
         {

@@ -41,8 +41,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        char passwordChar;
-        public char PasswordChar { get => passwordChar; set { passwordChar = value; ((TextBox)owner).PasswordChar = value; } }
+        public char PasswordChar { get => ((TextBox)owner).PasswordChar; set => ((TextBox)owner).PasswordChar = value; }
         public ScrollBars ScrollBars { get => ((TextBox)owner).ScrollBars; set => ((TextBox)owner).ScrollBars = value; }
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
@@ -235,7 +234,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXValidationProvider(IContainer container) { container.Add(this); }
         public ValidationMode ValidationMode { get; set; }
         public void SetValidationRule(Control control, ValidationRuleBase rule) { rules[control] = rule; }
-        public ValidationRuleBase GetValidationRule(Control control) { return rules.TryGetValue(control, out var r) ? r : null; }
         public void BeginInit() { }
         public void EndInit() { }
     }

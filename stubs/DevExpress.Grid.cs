@@ -80,7 +80,7 @@ namespace DevExpress.XtraGrid
         }
 
         // The list view that shows the rows (one item per row handle).
-        public ListView List { get; }
+        internal ListView List { get; }
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public object DataSource { get => dataSource; set { dataSource = value; mainView?.RefreshData(); } }
