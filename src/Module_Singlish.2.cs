@@ -10,14 +10,16 @@ namespace CrazyTalk
     internal static partial class Module_Singlish
     {
         /// <summary>
-        /// The legacy font's coding: the ASCII code at a position in Glyphs shows the Sinhala letter
-        /// or sign at the same position in Sinhala. The letters follow Vowels and Consonants (v and
-        /// w share ව and its code), then come ං, the vowel signs, the hal kirima, ෟ, ෙ and ෛ.
+        /// The legacy font's coding: the code at a position in Glyphs shows the Sinhala letter or
+        /// sign at the same position in Sinhala. The letters follow Vowels and Consonants (v and w
+        /// share ව and its code), then come ං, the vowel signs, the hal kirima, ෟ, ෙ and ෛ. Each code
+        /// is the font's ASCII key moved to U+F000 in Unicode's Private Use Area, as symbol fonts
+        /// take it, so a typed character that passes through is never read back as a code.
         /// </summary>
         private const string VowelLetters = "අආඇඈඉඊඋඌඑඒඓඔඕඖ";
         private const string ConstLetters = "කගචජටඩණතදනපබමයරලවවසහළශෂෆඛඝඡඨඪථධඵභඟඬඳඹ";
         private const string Sinhala = VowelLetters + ConstLetters + "\u0D82\u0DCF\u0DD0\u0DD1\u0DD2\u0DD3\u0DD4\u0DD6\u0DCA\u0DDF\u0DD9\u0DDB";
-        private const string Glyphs = "abcdefghijklmnopqrstuvwxyzABCDEEFGHIJKLMNOPQRSTUVWXYZ[]{}|^~`_=";
+        private static readonly string Glyphs = new string(Array.ConvertAll("abcdefghijklmnopqrstuvwxyzABCDEEFGHIJKLMNOPQRSTUVWXYZ[]{}|^~`_=".ToCharArray(), c => (char)(0xF000 + c)));
         // ෙ and ෛ stand before the consonant in print, so the font text has them before it.
         private const string Before = "\u0DD9\u0DDB";
         // The sign each entry of Vowels takes after a consonant, in Unicode's decomposed order.

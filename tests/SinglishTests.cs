@@ -11,7 +11,8 @@ namespace CrazyTalk.Tests
             {
                 { "amma", "අම්ම" }, { "ammaa", "අම්මා" }, { "mama", "මම" }, { "api", "අපි" },
                 { "oyaa", "ඔයා" }, { "kohomadha", "කොහොමද" }, { "sthuthii", "ස්තුතී" },
-                { "lankaava", "ලන්කාව" }, { "12", "12" },
+                { "lankaava", "ලන්කාව" }, { "12", "12" }, { "q", "q" }, { "z", "z" }, { "^_^", "^_^" },
+                { "a=b", "අ=බ්" }, { "[ok]", "[ඔක්]" }, { "Kamal", "Kඅමල්" }, { "Mama", "Mඅම" },
             };
             for (int i = 0; i < words.GetLength(0); i++)
             {
